@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// compiler sees the operator calls and the generic types they name.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub also carries Preserve so that it stays a root for the stripper by itself. The

@@ -19,10 +19,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
             // The discard keeps the expression so it compiles to a call of UnityEngine.Object's
-            // overloaded ==. Deleting it as dead code would drop that reference. This == treats a
-            // destroyed object as equal to null, which a plain reference comparison would not. The
-            // ternary inverts the result, so the value is true when the operands differ.
-            _ = object1 == object2 ? false : true;
+            // overloaded !=. Deleting it as dead code would drop that reference. This != treats a
+            // destroyed object as equal to null, which a plain reference comparison would not. It
+            // is written with != and not as an inverted ==, which would not reference this operator.
+            _ = object1 != object2 ? true : false;
             // The generic arguments must match the operator's shape exactly: two
             // UnityEngine.Object operands and a bool result. An ahead-of-time compiler only emits
             // code for generic instantiations it can see. A different argument list here would
@@ -75,17 +75,17 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
         /// <summary>
-        /// Inequality stub for SignalReceiver. Its body is the equality body with the ternary's
-        /// branches swapped.
+        /// Inequality stub for SignalReceiver. Its body is the equality body, written with != in
+        /// place of ==.
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_SignalReceiver_op_Inequality()
         {
             UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            // Inverting == gives true when exactly one side is null or destroyed and the other is
+            // != gives true when exactly one side is null or destroyed and the other is
             // live, or when two live objects differ.
-            _ = object1 == object2 ? false : true;
+            _ = object1 != object2 ? true : false;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, object1, object2);
             invoker.Invoke(null);
@@ -124,7 +124,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = object1 == object2 ? false : true;
+            _ = object1 != object2 ? true : false;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, object1, object2);
             invoker.Invoke(null);
@@ -163,7 +163,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = object1 == object2 ? false : true;
+            _ = object1 != object2 ? true : false;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, object1, object2);
             invoker.Invoke(null);
@@ -202,7 +202,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = object1 == object2 ? false : true;
+            _ = object1 != object2 ? true : false;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, object1, object2);
             invoker.Invoke(null);
@@ -241,7 +241,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = object1 == object2 ? false : true;
+            _ = object1 != object2 ? true : false;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, object1, object2);
             invoker.Invoke(null);
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = object1 == object2 ? false : true;
+            _ = object1 != object2 ? true : false;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, object1, object2);
             invoker.Invoke(null);
@@ -319,7 +319,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = object1 == object2 ? false : true;
+            _ = object1 != object2 ? true : false;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, object1, object2);
             invoker.Invoke(null);
@@ -358,7 +358,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = object1 == object2 ? false : true;
+            _ = object1 != object2 ? true : false;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, object1, object2);
             invoker.Invoke(null);
@@ -397,7 +397,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = object1 == object2 ? false : true;
+            _ = object1 != object2 ? true : false;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, object1, object2);
             invoker.Invoke(null);
@@ -436,7 +436,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = object1 == object2 ? false : true;
+            _ = object1 != object2 ? true : false;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, object1, object2);
             invoker.Invoke(null);
@@ -474,7 +474,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = object1 == object2 ? false : true;
+            _ = object1 != object2 ? true : false;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, object1, object2);
             invoker.Invoke(null);
@@ -512,7 +512,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = object1 == object2 ? false : true;
+            _ = object1 != object2 ? true : false;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, object1, object2);
             invoker.Invoke(null);
@@ -551,7 +551,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = object1 == object2 ? false : true;
+            _ = object1 != object2 ? true : false;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, object1, object2);
             invoker.Invoke(null);
@@ -590,7 +590,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = object1 == object2 ? false : true;
+            _ = object1 != object2 ? true : false;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, object1, object2);
             invoker.Invoke(null);
@@ -629,7 +629,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = object1 == object2 ? false : true;
+            _ = object1 != object2 ? true : false;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, object1, object2);
             invoker.Invoke(null);
@@ -667,7 +667,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = object1 == object2 ? false : true;
+            _ = object1 != object2 ? true : false;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, object1, object2);
             invoker.Invoke(null);
@@ -705,7 +705,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = object1 == object2 ? false : true;
+            _ = object1 != object2 ? true : false;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, object1, object2);
             invoker.Invoke(null);
@@ -743,7 +743,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = object1 == object2 ? false : true;
+            _ = object1 != object2 ? true : false;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, object1, object2);
             invoker.Invoke(null);

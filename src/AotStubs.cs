@@ -28,14 +28,14 @@ namespace Unity.VisualScripting.Generated.Aot
 			// at run time, so an invoker with these type arguments that was never named in
 			// compiled code would have no code to run. The type arguments must match the operator
 			// signature the visual scripting system looks up.
-			StaticFunctionInvoker<UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			// This references the Invoke overload that takes the target and the operands
 			// separately. The target is null because the operator is static.
-			__lib.Invoke(null, argInst1);
+			invoker.Invoke(null, argInst1);
 			// This references the Invoke overload that takes only the target. Both calls are kept
 			// so that each Invoke path on this instantiation gets compiled. Passing no operands is
 			// harmless here only because the method never runs.
-			__lib.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the same pattern for the two-operand equality operator. UnityEngine.Object's ==
@@ -53,13 +53,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The three-argument instantiation <Object, Object, bool> covers the binary comparison
 			// operators. One compiled instantiation is shared by every type in this file whose
 			// equality resolves to Object.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// This is the overload with the target and both operands. The target is null because
 			// the operator is static.
-			__lib.Invoke(null, argInst3, argInst4);
+			invoker.Invoke(null, argInst3, argInst4);
 			// This is the target-only overload, kept so that it is also generated for this
 			// instantiation.
-			__lib.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the inequality counterpart. It follows the same Object-level semantics as
@@ -74,9 +74,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// otherwise this operator would not be referenced.
 			bool res = argInst5 != argInst6;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst5, argInst6);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst5, argInst6);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// ParentConstraint gets the same three stubs. Its operators also resolve to the ones
@@ -88,9 +88,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst7 = null; 
 			bool res = argInst7;
 			
-			StaticFunctionInvoker<UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst7);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst7);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the ParentConstraint equality stub. It follows the shared &lt;Object, Object,
@@ -103,9 +103,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst10 = null; 
 			bool res = argInst9 == argInst10;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst9, argInst10);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst9, argInst10);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the ParentConstraint inequality stub.
@@ -117,9 +117,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst12 = null; 
 			bool res = argInst11 != argInst12;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst11, argInst12);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst11, argInst12);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// AssetBundle stubs follow. An unloaded or destroyed bundle tests false through this
@@ -131,9 +131,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst13 = null; 
 			bool res = argInst13;
 			
-			StaticFunctionInvoker<UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst13);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst13);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AssetBundle equality stub.
@@ -145,9 +145,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst16 = null; 
 			bool res = argInst15 == argInst16;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst15, argInst16);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst15, argInst16);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AssetBundle inequality stub.
@@ -159,9 +159,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst18 = null; 
 			bool res = argInst17 != argInst18;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst17, argInst18);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst17, argInst18);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// AssetBundleManifest stubs follow, using the same Object-level operators.
@@ -172,9 +172,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst19 = null; 
 			bool res = argInst19;
 			
-			StaticFunctionInvoker<UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst19);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst19);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AssetBundleManifest equality stub.
@@ -186,9 +186,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst22 = null; 
 			bool res = argInst21 == argInst22;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst21, argInst22);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst21, argInst22);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AssetBundleManifest inequality stub.
@@ -200,9 +200,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst24 = null; 
 			bool res = argInst23 != argInst24;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst23, argInst24);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst23, argInst24);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// AudioSource stubs follow. The local is typed as Object, so the operator kept is the base
@@ -214,9 +214,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst25 = null; 
 			bool res = argInst25;
 			
-			StaticFunctionInvoker<UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst25);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst25);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioSource equality stub.
@@ -228,9 +228,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst28 = null; 
 			bool res = argInst27 == argInst28;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst27, argInst28);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst27, argInst28);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioSource inequality stub.
@@ -242,9 +242,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst30 = null; 
 			bool res = argInst29 != argInst30;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst29, argInst30);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst29, argInst30);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// AudioLowPassFilter stubs follow.
@@ -255,9 +255,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst31 = null; 
 			bool res = argInst31;
 			
-			StaticFunctionInvoker<UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst31);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst31);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioLowPassFilter equality stub.
@@ -269,9 +269,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst34 = null; 
 			bool res = argInst33 == argInst34;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst33, argInst34);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst33, argInst34);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioLowPassFilter inequality stub.
@@ -283,9 +283,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst36 = null; 
 			bool res = argInst35 != argInst36;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst35, argInst36);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst35, argInst36);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// AudioHighPassFilter stubs follow.
@@ -296,9 +296,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst37 = null; 
 			bool res = argInst37;
 			
-			StaticFunctionInvoker<UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst37);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst37);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioHighPassFilter equality stub.
@@ -310,9 +310,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst40 = null; 
 			bool res = argInst39 == argInst40;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst39, argInst40);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst39, argInst40);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioHighPassFilter inequality stub.
@@ -324,9 +324,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst42 = null; 
 			bool res = argInst41 != argInst42;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst41, argInst42);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst41, argInst42);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// AudioReverbFilter stubs follow.
@@ -337,9 +337,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst43 = null; 
 			bool res = argInst43;
 			
-			StaticFunctionInvoker<UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst43);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst43);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioReverbFilter equality stub.
@@ -351,9 +351,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst46 = null; 
 			bool res = argInst45 == argInst46;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst45, argInst46);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst45, argInst46);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioReverbFilter inequality stub.
@@ -365,9 +365,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst48 = null; 
 			bool res = argInst47 != argInst48;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst47, argInst48);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst47, argInst48);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// AudioClip stubs follow. AudioClip is an asset rather than a component, but its truth
@@ -379,9 +379,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst49 = null; 
 			bool res = argInst49;
 			
-			StaticFunctionInvoker<UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst49);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst49);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioClip equality stub.
@@ -393,9 +393,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst52 = null; 
 			bool res = argInst51 == argInst52;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst51, argInst52);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst51, argInst52);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioClip inequality stub.
@@ -407,9 +407,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst54 = null; 
 			bool res = argInst53 != argInst54;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst53, argInst54);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst53, argInst54);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// AudioBehaviour stubs follow. This is the shared base of the audio components above, and
@@ -421,9 +421,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst55 = null; 
 			bool res = argInst55;
 			
-			StaticFunctionInvoker<UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst55);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst55);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioBehaviour equality stub.
@@ -435,9 +435,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst58 = null; 
 			bool res = argInst57 == argInst58;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst57, argInst58);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst57, argInst58);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioBehaviour inequality stub.
@@ -449,9 +449,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst60 = null; 
 			bool res = argInst59 != argInst60;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst59, argInst60);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst59, argInst60);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// AudioListener stubs follow.
@@ -462,9 +462,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst61 = null; 
 			bool res = argInst61;
 			
-			StaticFunctionInvoker<UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst61);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst61);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioListener equality stub.
@@ -476,9 +476,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst64 = null; 
 			bool res = argInst63 == argInst64;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst63, argInst64);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst63, argInst64);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioListener inequality stub.
@@ -490,9 +490,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst66 = null; 
 			bool res = argInst65 != argInst66;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst65, argInst66);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst65, argInst66);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// AudioReverbZone stubs follow.
@@ -503,9 +503,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst67 = null; 
 			bool res = argInst67;
 			
-			StaticFunctionInvoker<UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst67);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst67);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioReverbZone equality stub.
@@ -517,9 +517,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst70 = null; 
 			bool res = argInst69 == argInst70;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst69, argInst70);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst69, argInst70);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioReverbZone inequality stub.
@@ -531,9 +531,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst72 = null; 
 			bool res = argInst71 != argInst72;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst71, argInst72);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst71, argInst72);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// AudioDistortionFilter stubs follow.
@@ -544,9 +544,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst73 = null; 
 			bool res = argInst73;
 			
-			StaticFunctionInvoker<UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst73);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst73);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioDistortionFilter equality stub.
@@ -558,9 +558,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst76 = null; 
 			bool res = argInst75 == argInst76;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst75, argInst76);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst75, argInst76);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioDistortionFilter inequality stub.
@@ -572,9 +572,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst78 = null; 
 			bool res = argInst77 != argInst78;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst77, argInst78);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst77, argInst78);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// AudioEchoFilter stubs follow.
@@ -585,9 +585,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst79 = null; 
 			bool res = argInst79;
 			
-			StaticFunctionInvoker<UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst79);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst79);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioEchoFilter equality stub.
@@ -599,9 +599,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst82 = null; 
 			bool res = argInst81 == argInst82;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst81, argInst82);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst81, argInst82);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioEchoFilter inequality stub.
@@ -613,9 +613,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst84 = null; 
 			bool res = argInst83 != argInst84;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst83, argInst84);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst83, argInst84);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// AudioChorusFilter stubs follow.
@@ -626,9 +626,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst85 = null; 
 			bool res = argInst85;
 			
-			StaticFunctionInvoker<UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst85);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst85);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioChorusFilter equality stub.
@@ -640,9 +640,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst88 = null; 
 			bool res = argInst87 == argInst88;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst87, argInst88);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst87, argInst88);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioChorusFilter inequality stub.
@@ -654,9 +654,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst90 = null; 
 			bool res = argInst89 != argInst90;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst89, argInst90);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst89, argInst90);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// WebCamTexture stubs follow. It is a texture rather than an audio type, but it needs the
@@ -668,9 +668,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst91 = null; 
 			bool res = argInst91;
 			
-			StaticFunctionInvoker<UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst91);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst91);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the WebCamTexture equality stub.
@@ -682,9 +682,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst94 = null; 
 			bool res = argInst93 == argInst94;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst93, argInst94);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst93, argInst94);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the WebCamTexture inequality stub.
@@ -696,9 +696,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst96 = null; 
 			bool res = argInst95 != argInst96;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst95, argInst96);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst95, argInst96);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// AudioMixer stubs follow. The method names carry the Audio namespace segment so that they
@@ -710,9 +710,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst97 = null; 
 			bool res = argInst97;
 			
-			StaticFunctionInvoker<UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst97);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst97);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioMixer equality stub.
@@ -724,9 +724,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst100 = null; 
 			bool res = argInst99 == argInst100;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst99, argInst100);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst99, argInst100);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioMixer inequality stub.
@@ -738,9 +738,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst102 = null; 
 			bool res = argInst101 != argInst102;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst101, argInst102);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst101, argInst102);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// AudioMixerGroup stubs follow.
@@ -751,9 +751,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst103 = null; 
 			bool res = argInst103;
 			
-			StaticFunctionInvoker<UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst103);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst103);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioMixerGroup equality stub.
@@ -765,9 +765,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst106 = null; 
 			bool res = argInst105 == argInst106;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst105, argInst106);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst105, argInst106);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioMixerGroup inequality stub.
@@ -779,9 +779,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst108 = null; 
 			bool res = argInst107 != argInst108;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst107, argInst108);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst107, argInst108);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// AudioMixerSnapshot stubs follow. This is the last set of three, and it keeps the same
@@ -793,9 +793,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst109 = null; 
 			bool res = argInst109;
 			
-			StaticFunctionInvoker<UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst109);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst109);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioMixerSnapshot equality stub.
@@ -807,9 +807,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst112 = null; 
 			bool res = argInst111 == argInst112;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst111, argInst112);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst111, argInst112);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the AudioMixerSnapshot inequality stub.
@@ -821,9 +821,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object argInst114 = null; 
 			bool res = argInst113 != argInst114;
 			
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __lib = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__lib.Invoke(null, argInst113, argInst114);
-			__lib.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, argInst113, argInst114);
+			invoker.Invoke(null);
 		}
 	}
 }

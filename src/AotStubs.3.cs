@@ -26,13 +26,13 @@ namespace Unity.VisualScripting.Generated.Aot
       // The type arguments must match the operator's signature exactly: two Object parameters and
       // a Boolean result. A mismatched instantiation would still compile here, but the
       // instantiation the runtime asks for would not be generated ahead of time.
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
       // null is passed as the target because the operator is static. Both Invoke overloads are
       // called so that each one is compiled for this exact instantiation.
-      dele.Invoke(null, arg0, arg1);
+      invoker.Invoke(null, arg0, arg1);
       // This call supplies only the target and no operands. It is here so this overload gets
       // compiled for the instantiation, and the operand-taking call above does not cover it.
-      dele.Invoke(null);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -45,9 +45,9 @@ namespace Unity.VisualScripting.Generated.Aot
       // The instantiation is the same as in the equality stub. The invoker is typed by signature,
       // not by operator, so this line adds no new generic code. The direct use of != above is what
       // ties this stub to op_Inequality.
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     /// <summary>
@@ -63,11 +63,11 @@ namespace Unity.VisualScripting.Generated.Aot
       var ret = (bool)arg0;
       // Two type arguments here: one operand plus the Boolean result. Using the three-argument
       // form from the comparison stubs would produce a different instantiation.
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
       // With one operand, this overload takes the target and a single argument. The target-only
       // overload below is a separate method on the same instantiation.
-      dele.Invoke(null, arg0);
-      dele.Invoke(null);
+      invoker.Invoke(null, arg0);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -79,9 +79,9 @@ namespace Unity.VisualScripting.Generated.Aot
       // arguments remains. However, the direct operator use in each stub still references the
       // operator in compiled code.
       var ret = arg0 == arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -89,9 +89,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 != arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -100,9 +100,9 @@ namespace Unity.VisualScripting.Generated.Aot
       // As in every truth stub, the conversion is declared on UnityEngine.Object. An asset type
       // and a component type both reach the same operator.
       var ret = (bool)arg0;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -112,9 +112,9 @@ namespace Unity.VisualScripting.Generated.Aot
       // Because arg0 and arg1 are both null, this comparison does not touch any engine-side
       // object. Replacing them with real instances would need a loaded scene or asset for no gain.
       var ret = arg0 == arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -122,9 +122,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 != arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     /// <summary>
@@ -135,9 +135,9 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_Rendering_RenderPipelineGlobalSettings_op_Implicit() {
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       var ret = (bool)arg0;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -145,9 +145,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 == arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -155,9 +155,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 != arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -166,9 +166,9 @@ namespace Unity.VisualScripting.Generated.Aot
       // The result of the cast is held in ret so the expression is a statement C# accepts. A bare
       // cast on its own line would not compile.
       var ret = (bool)arg0;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -179,9 +179,9 @@ namespace Unity.VisualScripting.Generated.Aot
       // Generic arguments on the invoker are reference types throughout. That lets the
       // ahead-of-time compiler share code across them, whereas a value-type argument would need
       // its own instantiation.
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -189,9 +189,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 != arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -200,9 +200,9 @@ namespace Unity.VisualScripting.Generated.Aot
       // Unity's bool conversion is not a plain null test: a destroyed object also converts to
       // false. This is the behavior a visual script gets when it checks an object reference.
       var ret = (bool)arg0;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -213,9 +213,9 @@ namespace Unity.VisualScripting.Generated.Aot
       // them as a derived type would still resolve to UnityEngine.Object's operator, since none is
       // declared lower in the hierarchy.
       var ret = arg0 == arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -223,18 +223,18 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 != arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void UnityEngine_Experimental_Rendering_RayTracingShader_op_Implicit() {
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       var ret = (bool)arg0;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -242,9 +242,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 == arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -252,18 +252,18 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 != arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void UnityEngine_Playables_PlayableDirector_op_Implicit() {
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       var ret = (bool)arg0;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -271,9 +271,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 == arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -281,20 +281,20 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 != arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void UnityEngine_GUISkin_op_Implicit() {
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       var ret = (bool)arg0;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
       // The MethodInfo given to the constructor is default, so these calls exist for what they
       // make the compiler generate, not for any result they return.
-      dele.Invoke(null, arg0);
-      dele.Invoke(null);
+      invoker.Invoke(null, arg0);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -302,9 +302,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 == arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -312,18 +312,18 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 != arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void UnityEngine_ParticleSystem_op_Implicit() {
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       var ret = (bool)arg0;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -331,9 +331,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 == arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -341,18 +341,18 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 != arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void UnityEngine_ParticleSystemRenderer_op_Implicit() {
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       var ret = (bool)arg0;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -360,9 +360,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 == arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -370,18 +370,18 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 != arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void UnityEngine_ParticleSystemForceField_op_Implicit() {
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       var ret = (bool)arg0;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -389,9 +389,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 == arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -399,9 +399,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 != arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     /// <summary>
@@ -412,9 +412,9 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_ArticulationBody_op_Implicit() {
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       var ret = (bool)arg0;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -422,9 +422,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 == arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -432,18 +432,18 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 != arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void UnityEngine_PhysicMaterial_op_Implicit() {
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       var ret = (bool)arg0;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -451,9 +451,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 == arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -461,9 +461,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 != arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     /// <summary>
@@ -474,9 +474,9 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_Rigidbody_op_Implicit() {
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       var ret = (bool)arg0;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -484,9 +484,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 == arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -494,9 +494,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 != arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     /// <summary>
@@ -507,9 +507,9 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_Collider_op_Implicit() {
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       var ret = (bool)arg0;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -517,9 +517,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 == arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -527,18 +527,18 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 != arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void UnityEngine_CharacterController_op_Implicit() {
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       var ret = (bool)arg0;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -546,9 +546,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 == arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -556,18 +556,18 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 != arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void UnityEngine_MeshCollider_op_Implicit() {
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       var ret = (bool)arg0;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -575,9 +575,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 == arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -585,18 +585,18 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 != arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void UnityEngine_CapsuleCollider_op_Implicit() {
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       var ret = (bool)arg0;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -604,9 +604,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 == arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -614,9 +614,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       UnityEngine.Object arg1 = default(UnityEngine.Object);
       var ret = arg0 != arg1;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0, arg1);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0, arg1);
+      invoker.Invoke(null);
     }
 
     /// <summary>
@@ -627,9 +627,9 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_BoxCollider_op_Implicit() {
       UnityEngine.Object arg0 = default(UnityEngine.Object);
       var ret = (bool)arg0;
-      var dele = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-      dele.Invoke(null, arg0);
-      dele.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+      invoker.Invoke(null, arg0);
+      invoker.Invoke(null);
     }
   }
 }

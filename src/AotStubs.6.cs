@@ -13,13 +13,13 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_SpriteMask_op_Equality() {
 			// This stub is named after SpriteMask, but both operands are typed as
 			// UnityEngine.Object because that is where the operator is declared.
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
 			// SpriteMask declares no equality operator of its own, so the comparison binds to the
 			// one on UnityEngine.Object. Both locals are typed as Object for that reason. The
 			// discard assignment is required because C# does not accept a bare comparison as a
 			// statement.
-			_ = result == comparand;
+			_ = operand == comparand;
 			// Creating this closed generic type with Object, Object, bool makes the ahead-of-time
 			// compiler emit code for that exact instantiation. Generic types that are reached only
 			// through reflection at runtime would otherwise have no compiled body. The null
@@ -29,20 +29,20 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// Both Invoke overloads are called, one with the two operands and one with the target
 			// alone. This way each call path is referenced and compiled for this instantiation.
 			// Removing either call can leave that overload without compiled code.
-			wrapper1.Invoke(null, result, comparand);
+			wrapper1.Invoke(null, operand, comparand);
 			// This call to the second overload is kept for the same reason as the one above, so
 			// neither overload is stripped.
 			wrapper1.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_SpriteMask_op_Inequality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
 			// Inequality is a separate operator from equality, so it needs its own reference here.
 			// Preserving equality does not keep this one.
-			_ = result != comparand;
+			_ = operand != comparand;
 			var wrapper1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper1.Invoke(null, result, comparand);
+			wrapper1.Invoke(null, operand, comparand);
 			wrapper1.Invoke(null);
 		}
 		/// <summary>
@@ -68,20 +68,20 @@ namespace Unity.VisualScripting.Generated.Aot {
 		}
 		[Preserve]
 		public static void UnityEngine_Terrain_op_Equality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result == comparand;
+			_ = operand == comparand;
 			var wrapper3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper3.Invoke(null, result, comparand);
+			wrapper3.Invoke(null, operand, comparand);
 			wrapper3.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Terrain_op_Inequality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result != comparand;
+			_ = operand != comparand;
 			var wrapper4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper4.Invoke(null, result, comparand);
+			wrapper4.Invoke(null, operand, comparand);
 			wrapper4.Invoke(null);
 		}
 		[Preserve]
@@ -94,20 +94,20 @@ namespace Unity.VisualScripting.Generated.Aot {
 		}
 		[Preserve]
 		public static void UnityEngine_Tree_op_Equality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result == comparand;
+			_ = operand == comparand;
 			var wrapper6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper6.Invoke(null, result, comparand);
+			wrapper6.Invoke(null, operand, comparand);
 			wrapper6.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Tree_op_Inequality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result != comparand;
+			_ = operand != comparand;
 			var wrapper7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper7.Invoke(null, result, comparand);
+			wrapper7.Invoke(null, operand, comparand);
 			wrapper7.Invoke(null);
 		}
 		[Preserve]
@@ -120,20 +120,20 @@ namespace Unity.VisualScripting.Generated.Aot {
 		}
 		[Preserve]
 		public static void UnityEngine_TerrainData_op_Equality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result == comparand;
+			_ = operand == comparand;
 			var wrapper9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper9.Invoke(null, result, comparand);
+			wrapper9.Invoke(null, operand, comparand);
 			wrapper9.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_TerrainData_op_Inequality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result != comparand;
+			_ = operand != comparand;
 			var wrapper10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper10.Invoke(null, result, comparand);
+			wrapper10.Invoke(null, operand, comparand);
 			wrapper10.Invoke(null);
 		}
 		[Preserve]
@@ -146,20 +146,20 @@ namespace Unity.VisualScripting.Generated.Aot {
 		}
 		[Preserve]
 		public static void UnityEngine_TerrainLayer_op_Equality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result == comparand;
+			_ = operand == comparand;
 			var wrapper12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper12.Invoke(null, result, comparand);
+			wrapper12.Invoke(null, operand, comparand);
 			wrapper12.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_TerrainLayer_op_Inequality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result != comparand;
+			_ = operand != comparand;
 			var wrapper13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper13.Invoke(null, result, comparand);
+			wrapper13.Invoke(null, operand, comparand);
 			wrapper13.Invoke(null);
 		}
 		[Preserve]
@@ -172,20 +172,20 @@ namespace Unity.VisualScripting.Generated.Aot {
 		}
 		[Preserve]
 		public static void UnityEngine_TerrainCollider_op_Equality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result == comparand;
+			_ = operand == comparand;
 			var wrapper15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper15.Invoke(null, result, comparand);
+			wrapper15.Invoke(null, operand, comparand);
 			wrapper15.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_TerrainCollider_op_Inequality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result != comparand;
+			_ = operand != comparand;
 			var wrapper16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper16.Invoke(null, result, comparand);
+			wrapper16.Invoke(null, operand, comparand);
 			wrapper16.Invoke(null);
 		}
 		/// <summary>
@@ -202,20 +202,20 @@ namespace Unity.VisualScripting.Generated.Aot {
 		}
 		[Preserve]
 		public static void UnityEngine_TextMesh_op_Equality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result == comparand;
+			_ = operand == comparand;
 			var wrapper18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper18.Invoke(null, result, comparand);
+			wrapper18.Invoke(null, operand, comparand);
 			wrapper18.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_TextMesh_op_Inequality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result != comparand;
+			_ = operand != comparand;
 			var wrapper19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper19.Invoke(null, result, comparand);
+			wrapper19.Invoke(null, operand, comparand);
 			wrapper19.Invoke(null);
 		}
 		[Preserve]
@@ -228,20 +228,20 @@ namespace Unity.VisualScripting.Generated.Aot {
 		}
 		[Preserve]
 		public static void UnityEngine_Font_op_Equality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result == comparand;
+			_ = operand == comparand;
 			var wrapper21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper21.Invoke(null, result, comparand);
+			wrapper21.Invoke(null, operand, comparand);
 			wrapper21.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Font_op_Inequality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result != comparand;
+			_ = operand != comparand;
 			var wrapper22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper22.Invoke(null, result, comparand);
+			wrapper22.Invoke(null, operand, comparand);
 			wrapper22.Invoke(null);
 		}
 		/// <summary>
@@ -258,20 +258,20 @@ namespace Unity.VisualScripting.Generated.Aot {
 		}
 		[Preserve]
 		public static void UnityEngine_GridBrushBase_op_Equality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result == comparand;
+			_ = operand == comparand;
 			var wrapper24 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper24.Invoke(null, result, comparand);
+			wrapper24.Invoke(null, operand, comparand);
 			wrapper24.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_GridBrushBase_op_Inequality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result != comparand;
+			_ = operand != comparand;
 			var wrapper25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper25.Invoke(null, result, comparand);
+			wrapper25.Invoke(null, operand, comparand);
 			wrapper25.Invoke(null);
 		}
 		/// <summary>
@@ -289,20 +289,20 @@ namespace Unity.VisualScripting.Generated.Aot {
 		}
 		[Preserve]
 		public static void UnityEngine_Tilemaps_Tile_op_Equality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result == comparand;
+			_ = operand == comparand;
 			var wrapper27 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper27.Invoke(null, result, comparand);
+			wrapper27.Invoke(null, operand, comparand);
 			wrapper27.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Tilemaps_Tile_op_Inequality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result != comparand;
+			_ = operand != comparand;
 			var wrapper28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper28.Invoke(null, result, comparand);
+			wrapper28.Invoke(null, operand, comparand);
 			wrapper28.Invoke(null);
 		}
 		[Preserve]
@@ -315,20 +315,20 @@ namespace Unity.VisualScripting.Generated.Aot {
 		}
 		[Preserve]
 		public static void UnityEngine_Tilemaps_TileBase_op_Equality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result == comparand;
+			_ = operand == comparand;
 			var wrapper30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper30.Invoke(null, result, comparand);
+			wrapper30.Invoke(null, operand, comparand);
 			wrapper30.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Tilemaps_TileBase_op_Inequality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result != comparand;
+			_ = operand != comparand;
 			var wrapper31 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper31.Invoke(null, result, comparand);
+			wrapper31.Invoke(null, operand, comparand);
 			wrapper31.Invoke(null);
 		}
 		[Preserve]
@@ -341,20 +341,20 @@ namespace Unity.VisualScripting.Generated.Aot {
 		}
 		[Preserve]
 		public static void UnityEngine_Tilemaps_Tilemap_op_Equality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result == comparand;
+			_ = operand == comparand;
 			var wrapper33 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper33.Invoke(null, result, comparand);
+			wrapper33.Invoke(null, operand, comparand);
 			wrapper33.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Tilemaps_Tilemap_op_Inequality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result != comparand;
+			_ = operand != comparand;
 			var wrapper34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper34.Invoke(null, result, comparand);
+			wrapper34.Invoke(null, operand, comparand);
 			wrapper34.Invoke(null);
 		}
 		[Preserve]
@@ -367,20 +367,20 @@ namespace Unity.VisualScripting.Generated.Aot {
 		}
 		[Preserve]
 		public static void UnityEngine_Tilemaps_TilemapRenderer_op_Equality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result == comparand;
+			_ = operand == comparand;
 			var wrapper36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper36.Invoke(null, result, comparand);
+			wrapper36.Invoke(null, operand, comparand);
 			wrapper36.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Tilemaps_TilemapRenderer_op_Inequality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result != comparand;
+			_ = operand != comparand;
 			var wrapper37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper37.Invoke(null, result, comparand);
+			wrapper37.Invoke(null, operand, comparand);
 			wrapper37.Invoke(null);
 		}
 		[Preserve]
@@ -393,20 +393,20 @@ namespace Unity.VisualScripting.Generated.Aot {
 		}
 		[Preserve]
 		public static void UnityEngine_Tilemaps_TilemapCollider2D_op_Equality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result == comparand;
+			_ = operand == comparand;
 			var wrapper39 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper39.Invoke(null, result, comparand);
+			wrapper39.Invoke(null, operand, comparand);
 			wrapper39.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Tilemaps_TilemapCollider2D_op_Inequality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result != comparand;
+			_ = operand != comparand;
 			var wrapper40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper40.Invoke(null, result, comparand);
+			wrapper40.Invoke(null, operand, comparand);
 			wrapper40.Invoke(null);
 		}
 		[Preserve]
@@ -419,20 +419,20 @@ namespace Unity.VisualScripting.Generated.Aot {
 		}
 		[Preserve]
 		public static void UnityEngine_CanvasGroup_op_Equality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result == comparand;
+			_ = operand == comparand;
 			var wrapper42 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper42.Invoke(null, result, comparand);
+			wrapper42.Invoke(null, operand, comparand);
 			wrapper42.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_CanvasGroup_op_Inequality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result != comparand;
+			_ = operand != comparand;
 			var wrapper43 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper43.Invoke(null, result, comparand);
+			wrapper43.Invoke(null, operand, comparand);
 			wrapper43.Invoke(null);
 		}
 		[Preserve]
@@ -445,20 +445,20 @@ namespace Unity.VisualScripting.Generated.Aot {
 		}
 		[Preserve]
 		public static void UnityEngine_CanvasRenderer_op_Equality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result == comparand;
+			_ = operand == comparand;
 			var wrapper45 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper45.Invoke(null, result, comparand);
+			wrapper45.Invoke(null, operand, comparand);
 			wrapper45.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_CanvasRenderer_op_Inequality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result != comparand;
+			_ = operand != comparand;
 			var wrapper46 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper46.Invoke(null, result, comparand);
+			wrapper46.Invoke(null, operand, comparand);
 			wrapper46.Invoke(null);
 		}
 		[Preserve]
@@ -471,20 +471,20 @@ namespace Unity.VisualScripting.Generated.Aot {
 		}
 		[Preserve]
 		public static void UnityEngine_Canvas_op_Equality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result == comparand;
+			_ = operand == comparand;
 			var wrapper48 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper48.Invoke(null, result, comparand);
+			wrapper48.Invoke(null, operand, comparand);
 			wrapper48.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Canvas_op_Inequality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result != comparand;
+			_ = operand != comparand;
 			var wrapper49 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper49.Invoke(null, result, comparand);
+			wrapper49.Invoke(null, operand, comparand);
 			wrapper49.Invoke(null);
 		}
 		/// <summary>
@@ -501,20 +501,20 @@ namespace Unity.VisualScripting.Generated.Aot {
 		}
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelSettings_op_Equality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result == comparand;
+			_ = operand == comparand;
 			var wrapper51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper51.Invoke(null, result, comparand);
+			wrapper51.Invoke(null, operand, comparand);
 			wrapper51.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelSettings_op_Inequality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result != comparand;
+			_ = operand != comparand;
 			var wrapper52 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper52.Invoke(null, result, comparand);
+			wrapper52.Invoke(null, operand, comparand);
 			wrapper52.Invoke(null);
 		}
 		[Preserve]
@@ -527,20 +527,20 @@ namespace Unity.VisualScripting.Generated.Aot {
 		}
 		[Preserve]
 		public static void UnityEngine_UIElements_UIDocument_op_Equality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result == comparand;
+			_ = operand == comparand;
 			var wrapper54 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper54.Invoke(null, result, comparand);
+			wrapper54.Invoke(null, operand, comparand);
 			wrapper54.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UIElements_UIDocument_op_Inequality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result != comparand;
+			_ = operand != comparand;
 			var wrapper55 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper55.Invoke(null, result, comparand);
+			wrapper55.Invoke(null, operand, comparand);
 			wrapper55.Invoke(null);
 		}
 		/// <summary>
@@ -557,11 +557,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 		}
 		[Preserve]
 		public static void UnityEngine_UIElements_StyleSheet_op_Equality() {
-			UnityEngine.Object result = null;
+			UnityEngine.Object operand = null;
 			UnityEngine.Object comparand = null;
-			_ = result == comparand;
+			_ = operand == comparand;
 			var wrapper57 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			wrapper57.Invoke(null, result, comparand);
+			wrapper57.Invoke(null, operand, comparand);
 			wrapper57.Invoke(null);
 		}
 	}

@@ -30,12 +30,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // only so that this closed generic type and its Invoke overloads exist in the build; a
             // visual script that reaches the same operator through reflection then finds compiled
             // code instead of needing runtime generation.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tm_sta = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             // Both Invoke overloads are named, the one taking typed arguments and the one taking
             // none, so both paths are kept. Reordering these calls changes nothing, but dropping
             // either one can leave that overload missing in an ahead-of-time build.
-            var res1 = tm_sta.Invoke(null, left, right);
-            var res2 = tm_sta.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_StyleSheet_op_Implicit()
@@ -47,9 +47,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             // This invoker has one argument and a bool result, matching the existence check,
             // unlike the two-argument invoker used for the equality stubs.
-            StaticFunctionInvoker<UnityEngine.Object, bool> tm_sta = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            var res1 = tm_sta.Invoke(null, exists);
-            var res2 = tm_sta.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_StyleSheet_op_Equality()
@@ -60,9 +60,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // operator on its own, and each needs its own compiled code.
             bool result = left == right;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tm_sta = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            var res1 = tm_sta.Invoke(null, left, right);
-            var res2 = tm_sta.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_StyleSheet_op_Inequality()
@@ -71,9 +71,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             bool result = left != right;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tm_sta = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            var res1 = tm_sta.Invoke(null, left, right);
-            var res2 = tm_sta.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_SubMesh_op_Implicit()
@@ -84,9 +84,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             bool result = (bool)exists;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> tm_sta = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            var res1 = tm_sta.Invoke(null, exists);
-            var res2 = tm_sta.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_SubMesh_op_Equality()
@@ -95,9 +95,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             bool result = left == right;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tm_sta = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            var res1 = tm_sta.Invoke(null, left, right);
-            var res2 = tm_sta.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_SubMesh_op_Inequality()
@@ -106,9 +106,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             bool result = left != right;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tm_sta = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            var res1 = tm_sta.Invoke(null, left, right);
-            var res2 = tm_sta.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_SubMeshUI_op_Implicit()
@@ -116,9 +116,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             bool result = (bool)exists;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> tm_sta = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            var res1 = tm_sta.Invoke(null, exists);
-            var res2 = tm_sta.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_SubMeshUI_op_Equality()
@@ -127,9 +127,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             bool result = left == right;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tm_sta = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            var res1 = tm_sta.Invoke(null, left, right);
-            var res2 = tm_sta.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_SubMeshUI_op_Inequality()
@@ -138,9 +138,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             bool result = left != right;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tm_sta = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            var res1 = tm_sta.Invoke(null, left, right);
-            var res2 = tm_sta.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_Text_op_Implicit()
@@ -148,9 +148,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             bool result = (bool)exists;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> tm_sta = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            var res1 = tm_sta.Invoke(null, exists);
-            var res2 = tm_sta.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_Text_op_Equality()
@@ -159,9 +159,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             bool result = left == right;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tm_sta = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            var res1 = tm_sta.Invoke(null, left, right);
-            var res2 = tm_sta.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_Text_op_Inequality()
@@ -170,9 +170,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             bool result = left != right;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tm_sta = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            var res1 = tm_sta.Invoke(null, left, right);
-            var res2 = tm_sta.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_StateGraphAsset_op_Implicit()
@@ -184,9 +184,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             bool result = (bool)exists;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> tm_sta = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            var res1 = tm_sta.Invoke(null, exists);
-            var res2 = tm_sta.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_StateGraphAsset_op_Equality()
@@ -195,9 +195,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             bool result = left == right;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tm_sta = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            var res1 = tm_sta.Invoke(null, left, right);
-            var res2 = tm_sta.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_StateGraphAsset_op_Inequality()
@@ -206,9 +206,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             bool result = left != right;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tm_sta = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            var res1 = tm_sta.Invoke(null, left, right);
-            var res2 = tm_sta.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_StateMachine_op_Implicit()
@@ -216,9 +216,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             bool result = (bool)exists;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> tm_sta = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            var res1 = tm_sta.Invoke(null, exists);
-            var res2 = tm_sta.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_StateMachine_op_Equality()
@@ -227,9 +227,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             bool result = left == right;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tm_sta = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            var res1 = tm_sta.Invoke(null, left, right);
-            var res2 = tm_sta.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_StateMachine_op_Inequality()
@@ -238,9 +238,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             bool result = left != right;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tm_sta = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            var res1 = tm_sta.Invoke(null, left, right);
-            var res2 = tm_sta.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         #endregion
 

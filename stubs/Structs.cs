@@ -1,4 +1,4 @@
-// Stand-ins for the engine's value types that only the using aliases in src/AotStubs.4.cs name: empty structs.
+// Stand-ins for the engine's value types that only the using aliases in src/AotStubs.JointsAndColliders2D.cs name: empty structs.
 namespace UnityEngine
 {
 	public struct Vector2 { }
